@@ -1,0 +1,174 @@
+using System.Collections.Generic;
+using Iso9660Core;
+
+namespace App.Slots;
+
+[Kind(1)]
+[LayoutOrder(0)]
+internal class Dispatcher
+{
+	public static readonly List<ScriptBase> Handlers = new List<ScriptBase>();
+
+	public static readonly List<ResourceTable> Batches = new List<ResourceTable>();
+
+	private L context;
+
+	public Dispatcher(L context)
+	{
+		this.context = context;
+		Handlers.Add(new global::Scripting.ProtocolRegistrar());
+		Handlers.Add(new global::Scripting.Instruction());
+		Handlers.Add(new global::Scripting.MoveTable());
+		Handlers.Add(new global::Scripting.ScriptRegistry());
+		Handlers.Add(new global::Scripting.DataRegistrar());
+		Handlers.Add(new global::Scripting.DungeonScriptSet());
+		Handlers.Add(new global::Scripting.M());
+		Handlers.Add(new global::Scripting.ScriptRegistrar());
+		Handlers.Add(new global::Scripting.ScriptCatalog());
+		Handlers.Add(new global::Scripting.ScriptRegistry2());
+		Handlers.Add(new global::Scripting.EcmPacketBuilder());
+	}
+
+	public static void Enqueue(string name, List<ScriptCommand> commands)
+	{
+		Batches.Add(new ResourceTable(name, commands));
+	}
+
+	public void RunHandlers()
+	{
+		foreach (ScriptBase handler in Handlers)
+		{
+			handler.A();
+		}
+	}
+
+	public void FlushAll()
+	{
+		foreach (ResourceTable batch in Batches)
+		{
+			J.C.A(batch, 4u);
+		}
+	}
+
+	public void ApplyContext()
+	{
+		foreach (ResourceTable table in ResourceTable.ic.Values)
+		{
+			table.A(context.mc);
+		}
+	}
+
+	[Kind(0)]
+	public static (short, short) SplitWords(uint value)
+	{
+		short high = (short)(value >> 16);
+		short low = (short)(value & 0xFFFF);
+		if (low < 0)
+		{
+			high++;
+		}
+		return (high, low);
+	}
+
+	public static void Write(string name, uint highAddress, uint lowAddress, SpecialCode target, uint value)
+	{
+		WriteRange(name, highAddress, lowAddress, target, target, value);
+	}
+
+	public static void WriteRange(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		if (low == 0)
+		{
+			ResourceTable.A(name).A(lowAddress, ScriptCommand.b());
+		}
+		else
+		{
+			ResourceTable.A(name).A(lowAddress, ScriptCommand.a(target, source, low));
+		}
+	}
+
+	public static void WriteExtended(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.E(target, source, low));
+	}
+
+	public static void WriteGlyph(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.g(target, source, low));
+	}
+
+	public static void WriteBorder(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.f(target, source, low));
+	}
+
+	public static void WriteFrame(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.G(target, source, low));
+	}
+
+	public static void WriteShade(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.D(target, source, low));
+	}
+
+	public static void WriteFill(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	{
+		var (high, low) = SplitWords(value);
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.d(target, source, low));
+	}
+
+	public static void WriteStyled(string name, uint highAddress, uint lowAddress, SpecialCode target, ScriptVariable variable)
+	{
+		WriteStyledPair(name, highAddress, lowAddress, target, target, variable);
+	}
+
+	public static void WriteStyledPair(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	{
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.A(target, source, variable));
+	}
+
+	public static void WriteStyledExtended(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	{
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.D(target, source, variable));
+	}
+
+	public static void WriteStyledGlyph(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	{
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.C(target, source, variable));
+	}
+
+	public static void WriteStyledBorder(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	{
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.c(target, source, variable));
+	}
+
+	public static void WriteStyledFrame(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	{
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.a(target, source, variable));
+	}
+
+	public static void WriteStyledShade(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	{
+		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
+		ResourceTable.A(name).A(lowAddress, ScriptCommand.B(target, source, variable));
+	}
+}
