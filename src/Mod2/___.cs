@@ -38,7 +38,7 @@ internal class Dispatcher
 	{
 		foreach (ScriptBase handler in Handlers)
 		{
-			handler.A();
+			handler.RegisterAll();
 		}
 	}
 

@@ -6,7 +6,7 @@ using static App.Slots.SpecialCode;
 namespace Scripting;
 
 internal class EcmPacketBuilder : ScriptBase {
-    public override void Run()
+    public override void RegisterAll()
     {
         SendNewEcm88();
         SendNewEcmCF();

@@ -7,7 +7,7 @@ namespace Scripting
 {
     internal class DungeonScriptSet : ScriptBase
     {
-        public override void Execute()
+        public override void RegisterAll()
         {
             SendSetupMessages();
             BuildEnterScript();
@@ -18,13 +18,13 @@ namespace Scripting
         }
         public void SendSetupMessages()
         {
-            ResourceTable.A("FC_3464").A(3304212, new List<ScriptCommand>
+            ResourceTable.A("FC_3464").A(3304212u, new List<ScriptCommand>
             {        //メニュー最初の処理
                      ScriptCommand.A(SpecialCode.Slot04, (short)62),
                      ScriptCommand.K(SpecialCode.Slot17, SpecialCode.Slot02, 63),
             });
 
-            ResourceTable.A("FC_3497").A(3311728, ScriptCommand.K(SpecialCode.Slot18, SpecialCode.Slot02, 39));//GOTO
+            ResourceTable.A("FC_3497").A(3311728u, ScriptCommand.K(SpecialCode.Slot18, SpecialCode.Slot02, 39));//GOTO
 
         }
         public void BuildEnterScript()
@@ -741,7 +741,7 @@ namespace Scripting
 
             });
 
-            ResourceTable.A("FC_3464").A(3303564, new List<ScriptCommand>
+            ResourceTable.A("FC_3464").A(3303564u, new List<ScriptCommand>
             {        //メニュー最初の処理
                      ScriptCommand.C("NFC_0105"),
                      ScriptCommand.d(SpecialCode.Slot05, SpecialCode.Slot04, (short)4),

@@ -8,7 +8,7 @@ namespace Scripting
 {
     internal class ScriptRegistrar : ScriptBase
     {
-        public override void A()
+        public override void RegisterAll()
         {
             RegisterNfc0114Group();
             RegisterNfc0115Group();
@@ -63,7 +63,7 @@ namespace Scripting
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)16),
             });
 
-            ResourceTable.A("FC_2138").A(2921416, new List<ScriptCommand>()
+            ResourceTable.A("FC_2138").A(2921416u, new List<ScriptCommand>()
             {
                 ResourceTable.A("FC_2138").a(2921416).a((short)8),
                 ScriptCommand.A(SpecialCode.Slot02, (ushort)108),
@@ -114,8 +114,8 @@ namespace Scripting
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)16),
             });
 
-            ResourceTable.A("FC_1647").A(2726220, ScriptCommand.C("NFC_0115"));
-            ResourceTable.A("FC_1647").A(2726328, new List<ScriptCommand>()
+            ResourceTable.A("FC_1647").A(2726220u, ScriptCommand.C("NFC_0115"));
+            ResourceTable.A("FC_1647").A(2726328u, new List<ScriptCommand>()
             {
                 null,
                 null,
@@ -197,8 +197,8 @@ namespace Scripting
                 null,
             });
 
-            ResourceTable.A("FC_1648").A(2726868, ScriptCommand.C("NFC_0115"));
-            ResourceTable.A("FC_1648").A(2726984, new List<ScriptCommand>()
+            ResourceTable.A("FC_1648").A(2726868u, ScriptCommand.C("NFC_0115"));
+            ResourceTable.A("FC_1648").A(2726984u, new List<ScriptCommand>()
             {
                 null,
                 null,
@@ -313,25 +313,25 @@ namespace Scripting
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)16),
             });
 
-            ResourceTable.A("FC_1868").A(2819704, new List<ScriptCommand>()
+            ResourceTable.A("FC_1868").A(2819704u, new List<ScriptCommand>()
             {
                 ScriptCommand.C("NFC_0116"),
                 ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot17),
             });
 
-            ResourceTable.A("FC_1884").A(2836592, new List<ScriptCommand>()
+            ResourceTable.A("FC_1884").A(2836592u, new List<ScriptCommand>()
             {
                 ScriptCommand.C("NFC_0116"),
                 ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot18),
             });
 
-            ResourceTable.A("FC_2140").A(2922236, new List<ScriptCommand>()
+            ResourceTable.A("FC_2140").A(2922236u, new List<ScriptCommand>()
             {
                 ScriptCommand.C("NFC_0116"),
                 ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot18),
             });
 
-            ResourceTable.A("FC_2175").A(2930316, new List<ScriptCommand>()
+            ResourceTable.A("FC_2175").A(2930316u, new List<ScriptCommand>()
             {
                 ScriptCommand.C("NFC_0116"),
                 ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot17),
@@ -803,9 +803,9 @@ namespace Scripting
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)64),
             });
 
-            ResourceTable.A("FC_0181").A(2135696, ScriptCommand.C("NFC_0119"));
-            ResourceTable.A("FC_1101").A(2489276, ScriptCommand.C("NFC_0119"));
-            ResourceTable.A("FC_1838").A(2793180, ScriptCommand.C("NFC_0119"));
+            ResourceTable.A("FC_0181").A(2135696u, ScriptCommand.C("NFC_0119"));
+            ResourceTable.A("FC_1101").A(2489276u, ScriptCommand.C("NFC_0119"));
+            ResourceTable.A("FC_1838").A(2793180u, ScriptCommand.C("NFC_0119"));
         }
 
         public static void RegisterNfc0120Group()
@@ -844,7 +844,7 @@ namespace Scripting
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)48),
             });
 
-            ResourceTable.A("FC_0757").A(2376936, new List<ScriptCommand>()
+            ResourceTable.A("FC_0757").A(2376936u, new List<ScriptCommand>()
             {
                 ScriptCommand.c(SpecialCode.Slot02, SpecialCode.Slot00, (short)11),
                 null,
@@ -889,7 +889,7 @@ namespace Scripting
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)32),
             });
 
-            ResourceTable.A("FC_0750").A(2371880, ScriptCommand.C("NFC_0121"));
+            ResourceTable.A("FC_0750").A(2371880u, ScriptCommand.C("NFC_0121"));
         }
 
         public static void RegisterNfc0122Group()
@@ -1433,7 +1433,7 @@ namespace Scripting
 
         public static void RegisterNfc0128Group()
         {
-            ResourceTable.A("FC_0752").A(2374420, new List<ScriptCommand>()
+            ResourceTable.A("FC_0752").A(2374420u, new List<ScriptCommand>()
             {
                 ScriptCommand.A(SpecialCode.Slot02, (short)135),
                 ScriptCommand.B(SpecialCode.Slot17, SpecialCode.Slot02, (short)52),

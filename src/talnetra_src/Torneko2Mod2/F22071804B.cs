@@ -6,7 +6,7 @@ namespace Scripting
 {
 class DataRegistrar : ScriptBase
 {
-public override void RunRegistrations()
+public override void RegisterAll()
 {
 RegisterItemEntries();
 RegisterRingEntries();

@@ -1,0 +1,17 @@
+using System;
+
+namespace App.Slots;
+
+internal class KindAttribute : Attribute
+{
+	public KindAttribute(byte kind)
+	{
+	}
+}
+
+internal class LayoutOrderAttribute : Attribute
+{
+	public LayoutOrderAttribute(byte order)
+	{
+	}
+}

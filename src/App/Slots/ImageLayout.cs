@@ -1,0 +1,23 @@
+namespace App.Slots;
+
+// The output's layout: the game's last loadable segment grown to the end of J's area.
+internal class ImageLayout
+{
+	public readonly Segment Segment;
+
+	public readonly uint FileSize;
+
+	private uint length;
+
+	public ImageLayout(ImageBase game, uint end)
+	{
+		Segment = game.Segments[^1];
+		FileSize = end - Segment.Address;
+		length = System.Math.Max((uint)game.ReadAll().Length, Segment.Offset + FileSize);
+	}
+
+	public uint b()
+	{
+		return length;
+	}
+}

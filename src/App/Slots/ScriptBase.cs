@@ -1,0 +1,6 @@
+namespace App.Slots;
+
+internal abstract class ScriptBase
+{
+	public abstract void RegisterAll();
+}

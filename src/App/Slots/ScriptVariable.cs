@@ -1,0 +1,28 @@
+using Iso9660Core;
+
+namespace App.Slots;
+
+// An address in game RAM, fixed or that of a record placed by J.
+internal class ScriptVariable
+{
+	private uint address;
+
+	private ResourceTable record;
+
+	public ScriptVariable(uint address)
+	{
+		this.address = address;
+	}
+
+	public ScriptVariable(VariableKind kind, int offset = 0)
+		: this((uint)kind + (uint)offset)
+	{
+	}
+
+	public ScriptVariable(ResourceTable record)
+	{
+		this.record = record;
+	}
+
+	public uint Address => record == null ? address : record.Address;
+}
