@@ -52,7 +52,9 @@ internal class ImageBase
 
 	public byte[] Read(uint address, int count) => ReadAt(Offset(address), count);
 
-	public byte[] ReadAll() => ReadAt(0, (int)input.Length);
+	public long Length => input.Length;
+
+	public byte[] ReadAll() => ReadAt(0, (int)Length);
 
 	public void a(uint offset, byte[] data)
 	{

@@ -13,7 +13,7 @@ internal class ImageLayout
 	{
 		Segment = game.Segments[^1];
 		FileSize = end - Segment.Address;
-		length = System.Math.Max((uint)game.ReadAll().Length, Segment.Offset + FileSize);
+		length = System.Math.Max((uint)game.Length, Segment.Offset + FileSize);
 	}
 
 	public uint b()
