@@ -36,6 +36,7 @@ public class ScriptCommandTests
 	public void ImmediatesKeepTheirSixteenBits()
 	{
 		Encodes(0x340200FF, A(Slot02, (short)255));
+		Encodes(0x2402FFFC, LoadImmediate(Slot02, -4));
 		Encodes(0x2402FFFF, a(Slot02, (short)-1));
 		Encodes(0x3C013F80, A(Slot01, (ushort)0x3F80));
 		Encodes(0x27BDFE00, a(Slot29, Slot29, (short)-512));
