@@ -111,7 +111,7 @@ internal class ScriptCommand
 	// move, li, lui, mtc1
 	public static ScriptCommand A(SpecialCode rd, SpecialCode rs) => EncodeR(rs, SpecialCode.Slot00, rd, 0, 0x2D);
 
-	public static ScriptCommand A(SpecialCode rt, short value) => EncodeI(value < 0 ? 0x09u : 0x0Du, SpecialCode.Slot00, rt, value);
+	public static ScriptCommand A(SpecialCode rt, short value) => value < 0 ? a(rt, value) : EncodeI(0x0D, SpecialCode.Slot00, rt, value);
 
 	public static ScriptCommand a(SpecialCode rt, short value) => EncodeI(0x09, SpecialCode.Slot00, rt, value);
 
