@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Iso9660Core;
+using Scripting;
 
 namespace App.Slots;
 
@@ -16,17 +17,17 @@ internal class Dispatcher
 	public Dispatcher(L context)
 	{
 		this.context = context;
-		Handlers.Add(new global::Scripting.ProtocolRegistrar());
-		Handlers.Add(new global::Scripting.Instruction());
-		Handlers.Add(new global::Scripting.MoveTable());
-		Handlers.Add(new global::Scripting.ScriptRegistry());
-		Handlers.Add(new global::Scripting.DataRegistrar());
-		Handlers.Add(new global::Scripting.DungeonScriptSet());
-		Handlers.Add(new global::Scripting.M());
-		Handlers.Add(new global::Scripting.ScriptRegistrar());
-		Handlers.Add(new global::Scripting.ScriptCatalog());
-		Handlers.Add(new global::Scripting.ScriptRegistry2());
-		Handlers.Add(new global::Scripting.EcmPacketBuilder());
+		Handlers.Add(new ProtocolRegistrar());
+		Handlers.Add(new Instruction());
+		Handlers.Add(new MoveTable());
+		Handlers.Add(new ScriptRegistry());
+		Handlers.Add(new DataRegistrar());
+		Handlers.Add(new DungeonScriptSet());
+		Handlers.Add(new M());
+		Handlers.Add(new ScriptRegistrar());
+		Handlers.Add(new ScriptCatalog());
+		Handlers.Add(new ScriptRegistry2());
+		Handlers.Add(new EcmPacketBuilder());
 	}
 
 	public static void Enqueue(string name, List<ScriptCommand> commands)
