@@ -4,9 +4,9 @@ using System.Reflection;
 
 namespace Iso9660Core; 
 
-[global::App.Slots.Kind(1)]
-[global::App.Slots.LayoutOrder(0)]
-internal class PackageFile : global::App.Slots.ImageBase
+[Kind(1)]
+[LayoutOrder(0)]
+internal class PackageFile : ImageBase
 {
     public const uint FirstSectionOffset = 0xA0;
 
@@ -16,7 +16,7 @@ internal class PackageFile : global::App.Slots.ImageBase
     {
     }
 
-    public static PackageFile CreateFile(string path, global::App.Slots.ImageBase image, global::App.Slots.ImageLayout layout)
+    public static PackageFile CreateFile(string path, ImageBase image, ImageLayout layout)
     {
         byte[] data = ImageBuilder.A(image, layout);
         FileStream fs = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
@@ -30,9 +30,8 @@ internal class PackageFile : global::App.Slots.ImageBase
         Stream resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
         byte[] buffer = new byte[resource.Length];
         resource.Read(buffer, 0, buffer.Length);
-        base.a(0xA0, buffer);
+        base.a(FirstSectionOffset, buffer);
         resource.Close();
-        return;
     }
 
     public void LoadBodyResource(string resourceName)
@@ -40,8 +39,7 @@ internal class PackageFile : global::App.Slots.ImageBase
         Stream resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
         byte[] buffer = new byte[resource.Length];
         resource.Read(buffer, 0, buffer.Length);
-        base.a(0x510u, buffer);
+        base.a(SecondSectionOffset, buffer);
         resource.Close();
-        return;
     }
 }
