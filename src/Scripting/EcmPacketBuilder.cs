@@ -16,7 +16,6 @@ internal class EcmPacketBuilder : ScriptBase {
         SendNewEcmEF();
         SendNewEcmF3();
         SendNewEcmFD();
-        return;
     }
 
     public static void SendNewEcm88()
@@ -37,7 +36,7 @@ internal class EcmPacketBuilder : ScriptBase {
                 LoadWord(Slot06, Slot06, 24),
                 BranchIfNotEqual(Slot06, Slot03, "Return"),
                 Move(Slot02, Slot00),
-                LoadWord((SpecialCode)28, Slot02, -20500),
+                LoadWord(Slot28, Slot02, -20500),
                 Move(Slot04, Slot29),
                 ShiftLeftLogical(Slot02, Slot02, 2),
                 AddUnsigned(Slot16, Slot02, Slot02),
@@ -59,7 +58,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 176)
             });
-        return;
     }
 
     public static void SendNewEcmCF()
@@ -83,7 +81,7 @@ internal class EcmPacketBuilder : ScriptBase {
                 LoadByteUnsigned(Slot16, Slot02, 76),
                 BranchIfNotEqual(Slot02, Slot00, "Return"),
                 Move(Slot02, Slot00),
-                LoadWord((SpecialCode)28, Slot02, -20500),
+                LoadWord(Slot28, Slot02, -20500),
                 Move(Slot04, Slot29),
                 ShiftLeftLogical(Slot02, Slot02, 2),
                 AddUnsigned(Slot16, Slot02, Slot02),
@@ -105,7 +103,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 176)
             });
-        return;
     }
 
     public static void SendNewEcmD0()
@@ -170,7 +167,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 ResourceTable.Get("FC_3065").InstructionAt(3112004),
                 ResourceTable.Get("FC_3065").InstructionAt(3112008)
             });
-        return;
     }
 
     public static void SendNewEcmD1()
@@ -191,7 +187,7 @@ internal class EcmPacketBuilder : ScriptBase {
                 LoadWord(Slot06, Slot06, 24),
                 BranchIfNotEqualLikely(Slot06, Slot03, "Return"),
                 Move(Slot02, Slot00),
-                LoadWord((SpecialCode)28, Slot02, -20500),
+                LoadWord(Slot28, Slot02, -20500),
                 ShiftLeftLogical(Slot02, Slot02, 2),
                 AddUnsigned(Slot04, Slot02, Slot02),
                 LoadWord(Slot02, Slot05, 68),
@@ -208,7 +204,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 48)
             });
-        return;
     }
 
     public static void SendNewEcmE7()
@@ -232,7 +227,7 @@ internal class EcmPacketBuilder : ScriptBase {
                 LoadByteUnsigned(Slot16, Slot02, 76),
                 BranchIfNotEqual(Slot02, Slot00, "Return"),
                 Move(Slot02, Slot00),
-                LoadWord((SpecialCode)28, Slot02, -20500),
+                LoadWord(Slot28, Slot02, -20500),
                 Move(Slot04, Slot29),
                 ShiftLeftLogical(Slot02, Slot02, 2),
                 AddUnsigned(Slot16, Slot02, Slot02),
@@ -254,7 +249,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 176)
             });
-        return;
     }
 
     public static void SendNewEcmEF()
@@ -278,7 +272,7 @@ internal class EcmPacketBuilder : ScriptBase {
                 LoadByteUnsigned(Slot16, Slot02, 76),
                 BranchIfNotEqual(Slot02, Slot00, "Return"),
                 Move(Slot02, Slot00),
-                LoadWord((SpecialCode)28, Slot02, -20500),
+                LoadWord(Slot28, Slot02, -20500),
                 Move(Slot04, Slot29),
                 ShiftLeftLogical(Slot02, Slot02, 2),
                 AddUnsigned(Slot16, Slot02, Slot02),
@@ -300,7 +294,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 176)
             });
-        return;
     }
 
     public static void SendNewEcmF3()
@@ -361,7 +354,6 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 176)
             });
-        return;
     }
 
     public static void SendNewEcmFD()
@@ -392,6 +384,5 @@ internal class EcmPacketBuilder : ScriptBase {
                 JumpRegister(Slot31),
                 AddImmediate(Slot29, Slot29, 160)
             });
-        return;
     }
 }
