@@ -1,4 +1,3 @@
-#pragma warning disable
 using System.Collections.Generic;
 using Iso9660Descriptors;
 using Iso9660Core;
@@ -32,7 +31,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0114", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-16)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8),
                 ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot05),
@@ -81,7 +80,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0115", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-16)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8),
                 ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04),
@@ -268,7 +267,7 @@ namespace Scripting
             ScriptVariable variable = new ScriptVariable((VariableKind)ScriptLabelTable.ls);
             Dispatcher.Enqueue("NFC_0116", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-16)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8),
                 ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04),
@@ -343,7 +342,7 @@ namespace Scripting
             ScriptVariable variable = new ScriptVariable((VariableKind)ActorTable.k, 416);
             Dispatcher.Enqueue("NFC_0117", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-16)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8),
                 ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04),
@@ -424,7 +423,7 @@ namespace Scripting
 
             Dispatcher.Enqueue("NFC_0119", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-64)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-64),
                 ResourceTable.A("FC_0884").a(2395472),
                 ResourceTable.A("FC_0884").a(2395476),
                 ResourceTable.A("FC_0884").a(2395480),
@@ -812,7 +811,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0120", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-48)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-48),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 16),
@@ -863,7 +862,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0121", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-32)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-32),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 16),
@@ -896,7 +895,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0122", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-64)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-64),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 16),
@@ -975,7 +974,7 @@ namespace Scripting
 
             Dispatcher.Enqueue("NFC_0123", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-32)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-32),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 16),
@@ -1034,7 +1033,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0124", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-48)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-48),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 16),
@@ -1130,7 +1129,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0125", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-96)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-96),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 48),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 56),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 64),
@@ -1239,7 +1238,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0126", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-48)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-48),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 16),
@@ -1247,7 +1246,7 @@ namespace Scripting
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot20, 32),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 40),
                 ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04),
-                ScriptCommand.g(SpecialCode.Slot28, SpecialCode.Slot17, unchecked((short)-26212)),
+                ScriptCommand.g(SpecialCode.Slot28, SpecialCode.Slot17, (short)-26212),
                 ScriptCommand.A(SpecialCode.Slot20, SpecialCode.Slot00),
                 ScriptCommand.A(SpecialCode.Slot03, (ushort)142).A("For"),
                 ScriptCommand.a(SpecialCode.Slot03, SpecialCode.Slot03, (short)8144),
@@ -1300,7 +1299,7 @@ namespace Scripting
 
             Dispatcher.Enqueue("NFC_0127", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-32)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-32),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 16),
@@ -1336,7 +1335,7 @@ namespace Scripting
                 ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot02),
                 ScriptCommand.C("FC_0672"),
                 ScriptCommand.A(SpecialCode.Slot06, SpecialCode.Slot00),
-                ScriptCommand.g(SpecialCode.Slot28, SpecialCode.Slot02, unchecked((short)-26212)),
+                ScriptCommand.g(SpecialCode.Slot28, SpecialCode.Slot02, (short)-26212),
                 ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot02, (short)4),
                 ScriptCommand.J(SpecialCode.Slot16, SpecialCode.Slot02, 784),
                 ScriptCommand.g(SpecialCode.Slot16, SpecialCode.Slot02, (short)8).A("Special"),
@@ -1441,7 +1440,7 @@ namespace Scripting
 
             Dispatcher.Enqueue("NFC_0128", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-32)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-32),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 16),
@@ -1471,7 +1470,7 @@ namespace Scripting
         {
             Dispatcher.Enqueue("NFC_0129", new List<ScriptCommand>()
             {
-                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, unchecked((short)-16)),
+                ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0),
                 ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8),
                 ScriptCommand.C("FC_0667"),

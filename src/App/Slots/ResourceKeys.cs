@@ -1,11 +1,9 @@
-#nullable disable
-
 using Iso9660Core;
 
 namespace App.Slots
 {
-    [Kind((byte) 1)]
-    [LayoutOrder((byte) 0)]
+    [Kind(1)]
+    [LayoutOrder(0)]
     internal static class ResourceKeys
     {
         public const string NfcCode0000 = "NFC_0000";
