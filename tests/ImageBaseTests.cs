@@ -24,7 +24,7 @@ public class ImageBaseTests
 		Assert.Equal(0x101000u, BinaryPrimitives.ReadUInt32LittleEndian(image.Read(0x800000, 4)));
 		Assert.Equal(0x800110u, image.FreeAddress());
 		Assert.ThrowsAny<InvalidOperationException>(() => image.Read(0x50000, 4));
-		image.a(image.Offset(0x800004), new byte[] { 1, 2, 3, 4 });
+		image.Write(image.Offset(0x800004), new byte[] { 1, 2, 3, 4 });
 		Assert.Equal(0x04030201u, BinaryPrimitives.ReadUInt32LittleEndian(image.Read(0x800004, 4)));
 	}
 }

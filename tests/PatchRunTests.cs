@@ -22,7 +22,7 @@ public class PatchRun
 		Input = Path.Combine(folder, "game.elf");
 		Output = Path.Combine(folder, "patched.elf");
 		File.WriteAllBytes(Input, SyntheticElf.Build());
-		ExitCode = L.Main(new[] { Input, Output });
+		ExitCode = PatchContext.Main(new[] { Input, Output });
 		Bytes = File.ReadAllBytes(Output);
 	}
 
@@ -48,7 +48,7 @@ public class PatchRunTests : IClassFixture<PatchRun>
 	public void TheStartGrowsTheLastSegmentOverTheNewArea()
 	{
 		Assert.Equal(0, run.ExitCode);
-		uint grown = J.C.End - SyntheticElf.Address;
+		uint grown = Allocator.Instance.End - SyntheticElf.Address;
 		Assert.Equal(grown, run.Header(52 + 16));
 		Assert.Equal(grown, run.Header(52 + 20));
 		Assert.Equal(SyntheticElf.Offset + grown, (uint)run.Bytes.Length);
@@ -126,8 +126,8 @@ public class PatchRunTests : IClassFixture<PatchRun>
 		Console.SetError(captured);
 		try
 		{
-			Assert.Equal(1, L.Main(new[] { run.Input }));
-			Assert.Equal(1, L.Main(new[] { run.Input + ".missing", run.Output + ".new" }));
+			Assert.Equal(1, PatchContext.Main(new[] { run.Input }));
+			Assert.Equal(1, PatchContext.Main(new[] { run.Input + ".missing", run.Output + ".new" }));
 		}
 		finally
 		{

@@ -18,9 +18,9 @@ internal class PackageFile : ImageBase
 
     public static PackageFile CreateFile(string path, ImageBase image, ImageLayout layout)
     {
-        byte[] data = ImageBuilder.A(image, layout);
+        byte[] data = ImageBuilder.Build(image, layout);
         FileStream fs = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
-        fs.SetLength(layout.b());
+        fs.SetLength(layout.Length());
         fs.Write(data);
         return new(fs);
     }
@@ -30,7 +30,7 @@ internal class PackageFile : ImageBase
         Stream resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
         byte[] buffer = new byte[resource.Length];
         resource.Read(buffer, 0, buffer.Length);
-        base.a(FirstSectionOffset, buffer);
+        Write(FirstSectionOffset, buffer);
         resource.Close();
     }
 
@@ -39,7 +39,7 @@ internal class PackageFile : ImageBase
         Stream resource = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName);
         byte[] buffer = new byte[resource.Length];
         resource.Read(buffer, 0, buffer.Length);
-        base.a(SecondSectionOffset, buffer);
+        Write(SecondSectionOffset, buffer);
         resource.Close();
     }
 }

@@ -6,11 +6,9 @@ using App.Slots;
 namespace Iso9660Core;
 
 // A named function or record: its address and its commands, one a word.
-[Kind(1)]
-[LayoutOrder(0)]
 internal class ResourceTable
 {
-	public static readonly Dictionary<string, ResourceTable> ic = new Dictionary<string, ResourceTable>();
+	public static readonly Dictionary<string, ResourceTable> Tables = new Dictionary<string, ResourceTable>();
 
 	private List<ScriptCommand> commands;
 
@@ -21,19 +19,19 @@ internal class ResourceTable
 	public ResourceTable(string name, List<ScriptCommand> commands)
 	{
 		this.commands = commands;
-		ic.Add(name, this);
+		Tables.Add(name, this);
 	}
 
 	public int Count => commands.Count;
 
 	public static ResourceTable A(string name)
 	{
-		return ic[name];
+		return Tables[name];
 	}
 
 	public static ResourceTable Get(string name) => A(name);
 
-	public static ResourceTable A(uint address, uint size, ImageBase image, string key)
+	public static ResourceTable Read(uint address, uint size, ImageBase image, string key)
 	{
 		byte[] data = image.Read(address, (int)size);
 		List<ScriptCommand> words = new List<ScriptCommand>();
@@ -65,7 +63,7 @@ internal class ResourceTable
 	public void A(List<ScriptCommand> replacement) => A(0, replacement);
 
 	// Redirects the function to another: a jump there in place of its first command.
-	public void a(string name) => A(0, new List<ScriptCommand> { ScriptCommand.b(name), ScriptCommand.b() });
+	public void RedirectTo(string name) => A(0, new List<ScriptCommand> { ScriptCommand.b(name), ScriptCommand.b() });
 
 	public ScriptCommand a(uint address)
 	{
@@ -84,7 +82,7 @@ internal class ResourceTable
 		return new ScriptVariable(this);
 	}
 
-	public void A(ImageBase image)
+	public void WriteTo(ImageBase image)
 	{
 		Dictionary<string, uint> labels = new Dictionary<string, uint>();
 		for (int i = 0; i < commands.Count; i++)
@@ -99,7 +97,7 @@ internal class ResourceTable
 		{
 			BinaryPrimitives.WriteUInt32LittleEndian(data.AsSpan(i * 4), commands[i].Encode(Address + (uint)i * 4, labels));
 		}
-		image.a(image.Offset(Address), data);
+		image.Write(image.Offset(Address), data);
 	}
 
 	private int IndexOf(uint address)

@@ -15,13 +15,13 @@ internal enum RecordCode
 	Code09 = 9
 }
 
-// Makes NUL-terminated ASCII string records, placed by J like new functions.
+// Makes NUL-terminated ASCII string records, placed by the Allocator like new functions.
 internal static class ObjectFactory
 {
 	public static ResourceTable A(RecordCode code, string text)
 	{
 		string name = code + ":" + text;
-		if (!ResourceTable.ic.ContainsKey(name))
+		if (!ResourceTable.Tables.ContainsKey(name))
 		{
 			byte[] bytes = new byte[(text.Length + 4) & ~3];
 			Encoding.ASCII.GetBytes(text).CopyTo(bytes, 0);

@@ -140,17 +140,17 @@ namespace Scripting
             Dispatcher.Enqueue("NFC_0019", BuildTalkList(8, flagGroup4));
 
             Dispatcher.Enqueue("NFC_0020", BuildTalkList(16, flagGroup4));
-            ResourceTable.A("FC_0831").a("NFC_0020");
+            ResourceTable.A("FC_0831").RedirectTo("NFC_0020");
             ResourceTable.A("FC_0832").A(BuildTalkList(32, flagGroup4));
 
             Dispatcher.Enqueue("NFC_0021", BuildTalkList(128, flagGroup4));
-            ResourceTable.A("FC_0834").a("NFC_0021");
+            ResourceTable.A("FC_0834").RedirectTo("NFC_0021");
 
             Dispatcher.Enqueue("NFC_0022", BuildTalkList(1, flagGroup5));
-            ResourceTable.A("FC_0835").a("NFC_0022");
+            ResourceTable.A("FC_0835").RedirectTo("NFC_0022");
 
             Dispatcher.Enqueue("NFC_0023", BuildTalkList(2, flagGroup5));
-            ResourceTable.A("FC_0836").a("NFC_0023");
+            ResourceTable.A("FC_0836").RedirectTo("NFC_0023");
 
             Dispatcher.Enqueue("NFC_0024", BuildTalkList(4, flagGroup5));
             ResourceTable.A("FC_0840").A(BuildTalkList(8, flagGroup5));
@@ -159,7 +159,7 @@ namespace Scripting
             ResourceTable.A("FC_0850").A(BuildTalkList(1, flagGroup6));
 
             Dispatcher.Enqueue("NFC_0025", BuildTalkList(2, flagGroup6));
-            ResourceTable.A("FC_0852").a("NFC_0025");
+            ResourceTable.A("FC_0852").RedirectTo("NFC_0025");
             ResourceTable.A("FC_0853").A(BuildTalkList(4, flagGroup6));
             ResourceTable.A("FC_0854").A(BuildTalkList(8, flagGroup6));
             ResourceTable.A("FC_0855").A(BuildTalkList(16, flagGroup6));

@@ -12,9 +12,9 @@ internal class Dispatcher
 
 	public static readonly List<ResourceTable> Batches = new List<ResourceTable>();
 
-	private L context;
+	private PatchContext context;
 
-	public Dispatcher(L context)
+	public Dispatcher(PatchContext context)
 	{
 		this.context = context;
 		Handlers.Add(new ProtocolRegistrar());
@@ -47,15 +47,15 @@ internal class Dispatcher
 	{
 		foreach (ResourceTable batch in Batches)
 		{
-			J.C.A(batch, 4u);
+			Allocator.Instance.Place(batch, 4u);
 		}
 	}
 
 	public void ApplyContext()
 	{
-		foreach (ResourceTable table in ResourceTable.ic.Values)
+		foreach (ResourceTable table in ResourceTable.Tables.Values)
 		{
-			table.A(context.mc);
+			table.WriteTo(context.Output);
 		}
 	}
 

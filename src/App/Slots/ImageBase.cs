@@ -56,7 +56,7 @@ internal class ImageBase
 
 	public byte[] ReadAll() => ReadAt(0, (int)Length);
 
-	public void a(uint offset, byte[] data)
+	public void Write(uint offset, byte[] data)
 	{
 		output.Position = offset;
 		output.Write(data);

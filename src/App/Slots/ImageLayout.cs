@@ -1,6 +1,6 @@
 namespace App.Slots;
 
-// The output's layout: the game's last loadable segment grown to the end of J's area.
+// The output's layout: the game's last loadable segment grown to the end of the Allocator's area.
 internal class ImageLayout
 {
 	public readonly Segment Segment;
@@ -16,7 +16,7 @@ internal class ImageLayout
 		length = System.Math.Max((uint)game.Length, Segment.Offset + FileSize);
 	}
 
-	public uint b()
+	public uint Length()
 	{
 		return length;
 	}

@@ -1067,7 +1067,7 @@ namespace App.Slots
         public static void RegisterBlobs(ImageBase image)
         {
             foreach (var (offset, size, key) in Blobs)
-                ResourceTable.A(offset, size, image, key);
+                ResourceTable.Read(offset, size, image, key);
         }
     }
 }

@@ -5,8 +5,6 @@ namespace App.Slots;
 
 // One R5900 instruction. Labels, branch and jump targets and the halves of a
 // ScriptVariable are kept here and resolved by Encode, once every address is known.
-[Kind(1)]
-[LayoutOrder(0)]
 internal class ScriptCommand
 {
 	private uint word;

@@ -2,7 +2,7 @@ using Iso9660Core;
 
 namespace App.Slots;
 
-// An address in game RAM, fixed or that of a record placed by J.
+// An address in game RAM, fixed or that of a record placed by the Allocator.
 internal class ScriptVariable
 {
 	private uint address;

@@ -6,11 +6,9 @@ using App.Slots;
 namespace Iso9660Core;
 
 // The context of one run, and the start of the program.
-[Kind(1)]
-[LayoutOrder(0)]
-internal class L
+internal class PatchContext
 {
-	public ImageBase mc;
+	public ImageBase Output;
 
 	public static int Main(string[] args)
 	{
@@ -29,16 +27,16 @@ internal class L
 		}
 		ImageBase game = new ImageBase(input, input);
 		ResourceKeys.RegisterBlobs(game);
-		J.C = new J(game.FreeAddress());
-		var context = new L();
+		Allocator.Instance = new Allocator(game.FreeAddress());
+		var context = new PatchContext();
 		var dispatcher = new Dispatcher(context);
 		dispatcher.RunHandlers();
 		dispatcher.FlushAll();
-		ImageLayout layout = new ImageLayout(game, J.C.End);
-		context.mc = PackageFile.CreateFile(args[1], game, layout);
+		ImageLayout layout = new ImageLayout(game, Allocator.Instance.End);
+		context.Output = PackageFile.CreateFile(args[1], game, layout);
 		dispatcher.ApplyContext();
-		int patched = ResourceTable.ic.Values.Count(table => table.Patched && !Dispatcher.Batches.Contains(table));
-		Console.WriteLine($"{args[1]}: {patched} game functions patched, {Dispatcher.Batches.Count} new functions and strings added, {layout.b()} bytes");
+		int patched = ResourceTable.Tables.Values.Count(table => table.Patched && !Dispatcher.Batches.Contains(table));
+		Console.WriteLine($"{args[1]}: {patched} game functions patched, {Dispatcher.Batches.Count} new functions and strings added, {layout.Length()} bytes");
 		return 0;
 	}
 }
