@@ -115,7 +115,7 @@ public class PatchRunTests : IClassFixture<PatchRun>
 		Assert.Equal(0x24A50000u, low & 0xFFFF0000u);
 		Assert.Equal(record, (run.Word(address) << 16) + (uint)(short)low);
 		// the same text in the same kind is one record
-		Assert.Same(Iso9660Descriptors.ObjectFactory.A(Iso9660Descriptors.RecordCode.Code09, 5), ResourceTable.A("Code09:5"));
+		Assert.Same(Iso9660Descriptors.ObjectFactory.CreateString(Iso9660Descriptors.RecordCode.Code09, 5), ResourceTable.A("Code09:5"));
 	}
 
 	[Fact]

@@ -77,7 +77,7 @@ internal class ResourceTable
 		return commands.ConvertAll(command => command.Copy());
 	}
 
-	public ScriptVariable A()
+	public ScriptVariable ToVariable()
 	{
 		return new ScriptVariable(this);
 	}

@@ -18,7 +18,7 @@ internal enum RecordCode
 // Makes NUL-terminated ASCII string records, placed by the Allocator like new functions.
 internal static class ObjectFactory
 {
-	public static ResourceTable A(RecordCode code, string text)
+	public static ResourceTable CreateString(RecordCode code, string text)
 	{
 		string name = code + ":" + text;
 		if (!ResourceTable.Tables.ContainsKey(name))
@@ -35,5 +35,5 @@ internal static class ObjectFactory
 		return ResourceTable.A(name);
 	}
 
-	public static ResourceTable A(RecordCode code, int number) => A(code, number.ToString(CultureInfo.InvariantCulture));
+	public static ResourceTable CreateString(RecordCode code, int number) => CreateString(code, number.ToString(CultureInfo.InvariantCulture));
 }

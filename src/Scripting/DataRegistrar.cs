@@ -234,7 +234,7 @@ ResourceTable.A("FC_0634").A(2321756U,new List<ScriptCommand>(){
 }
 public void RegisterFreezeEntries()
 {
-ScriptVariable x=ObjectFactory.A(RecordCode.Code08,"nfm").A();
+ScriptVariable x=ObjectFactory.CreateString(RecordCode.Code08,"nfm").ToVariable();
 Dispatcher.Enqueue("NFC_0094",new List<ScriptCommand>(){
 	ScriptCommand.a(SpecialCode.Slot29,SpecialCode.Slot29,(short)-32),
 	ScriptCommand.h(SpecialCode.Slot29,SpecialCode.Slot16,0),
@@ -862,7 +862,7 @@ ResourceTable.A("FC_0198").A(2143536U,new List<ScriptCommand>(){
 }
 public static void RegisterSealEntries()
 {
-var x = ObjectFactory.A(RecordCode.Code08, "sem").A();
+var x = ObjectFactory.CreateString(RecordCode.Code08, "sem").ToVariable();
 Dispatcher.Enqueue("NFC_0100", new List<ScriptCommand>() {
     ScriptCommand.a(SpecialCode.Slot29,SpecialCode.Slot29,(short)-16),
 	ScriptCommand.h(SpecialCode.Slot29,SpecialCode.Slot16,0),

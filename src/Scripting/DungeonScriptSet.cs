@@ -29,11 +29,11 @@ namespace Scripting
         }
         public void BuildEnterScript()
         {
-            ScriptVariable text39907 = ObjectFactory.A(RecordCode.Code09, "39907").A();
-            ScriptVariable text39908 = ObjectFactory.A(RecordCode.Code09, "39908").A();
-            ScriptVariable text1 = ObjectFactory.A(RecordCode.Code09, 1).A();
-            ScriptVariable text2 = ObjectFactory.A(RecordCode.Code09, 2).A();
-            ScriptVariable text3 = ObjectFactory.A(RecordCode.Code09, 3).A();
+            ScriptVariable text39907 = ObjectFactory.CreateString(RecordCode.Code09, "39907").ToVariable();
+            ScriptVariable text39908 = ObjectFactory.CreateString(RecordCode.Code09, "39908").ToVariable();
+            ScriptVariable text1 = ObjectFactory.CreateString(RecordCode.Code09, 1).ToVariable();
+            ScriptVariable text2 = ObjectFactory.CreateString(RecordCode.Code09, 2).ToVariable();
+            ScriptVariable text3 = ObjectFactory.CreateString(RecordCode.Code09, 3).ToVariable();
 
             ScriptVariable jumpTarget1 = new ScriptVariable((VariableKind)Constants.vf);
             ScriptVariable jumpTarget2 = new ScriptVariable((VariableKind)Constants.C);
@@ -196,16 +196,16 @@ namespace Scripting
         }
         public void BuildRankingScript1()
         {
-            ScriptVariable text39904 = ObjectFactory.A(RecordCode.Code09, "39904").A();
-            ScriptVariable text39905 = ObjectFactory.A(RecordCode.Code09, "39905").A();
-            ScriptVariable text5 = ObjectFactory.A(RecordCode.Code09, 5).A();
-            ScriptVariable dungeonName = ObjectFactory.A(RecordCode.Code09, "dungeon_name%02d").A();
-            ScriptVariable text6 = ObjectFactory.A(RecordCode.Code09, 6).A();
-            ScriptVariable text7 = ObjectFactory.A(RecordCode.Code09, 7).A();
-            ScriptVariable text8 = ObjectFactory.A(RecordCode.Code09, 8).A();
-            ScriptVariable text9 = ObjectFactory.A(RecordCode.Code09, 9).A();
-            ScriptVariable text10 = ObjectFactory.A(RecordCode.Code09, 10).A();
-            ScriptVariable text11 = ObjectFactory.A(RecordCode.Code09, 11).A();
+            ScriptVariable text39904 = ObjectFactory.CreateString(RecordCode.Code09, "39904").ToVariable();
+            ScriptVariable text39905 = ObjectFactory.CreateString(RecordCode.Code09, "39905").ToVariable();
+            ScriptVariable text5 = ObjectFactory.CreateString(RecordCode.Code09, 5).ToVariable();
+            ScriptVariable dungeonName = ObjectFactory.CreateString(RecordCode.Code09, "dungeon_name%02d").ToVariable();
+            ScriptVariable text6 = ObjectFactory.CreateString(RecordCode.Code09, 6).ToVariable();
+            ScriptVariable text7 = ObjectFactory.CreateString(RecordCode.Code09, 7).ToVariable();
+            ScriptVariable text8 = ObjectFactory.CreateString(RecordCode.Code09, 8).ToVariable();
+            ScriptVariable text9 = ObjectFactory.CreateString(RecordCode.Code09, 9).ToVariable();
+            ScriptVariable text10 = ObjectFactory.CreateString(RecordCode.Code09, 10).ToVariable();
+            ScriptVariable text11 = ObjectFactory.CreateString(RecordCode.Code09, 11).ToVariable();
 
             ScriptVariable returnTarget1 = new ScriptVariable((VariableKind)Constants.c);
             ScriptVariable returnTarget2 = new ScriptVariable((VariableKind)Constants.D);
@@ -435,15 +435,15 @@ namespace Scripting
 
         public void BuildRankingScript2()
         {
-            ScriptVariable text39906 = ObjectFactory.A(RecordCode.Code09, "39906").A();
-            ScriptVariable text5 = ObjectFactory.A(RecordCode.Code09, 5).A();
-            ScriptVariable dungeonName = ObjectFactory.A(RecordCode.Code09, "dungeon_name%02d").A();
-            ScriptVariable text6 = ObjectFactory.A(RecordCode.Code09, 6).A();
-            ScriptVariable text7 = ObjectFactory.A(RecordCode.Code09, 7).A();
-            ScriptVariable text8 = ObjectFactory.A(RecordCode.Code09, 8).A();
-            ScriptVariable text9 = ObjectFactory.A(RecordCode.Code09, 9).A();
-            ScriptVariable text10 = ObjectFactory.A(RecordCode.Code09, 10).A();
-            ScriptVariable text11 = ObjectFactory.A(RecordCode.Code09, 11).A();
+            ScriptVariable text39906 = ObjectFactory.CreateString(RecordCode.Code09, "39906").ToVariable();
+            ScriptVariable text5 = ObjectFactory.CreateString(RecordCode.Code09, 5).ToVariable();
+            ScriptVariable dungeonName = ObjectFactory.CreateString(RecordCode.Code09, "dungeon_name%02d").ToVariable();
+            ScriptVariable text6 = ObjectFactory.CreateString(RecordCode.Code09, 6).ToVariable();
+            ScriptVariable text7 = ObjectFactory.CreateString(RecordCode.Code09, 7).ToVariable();
+            ScriptVariable text8 = ObjectFactory.CreateString(RecordCode.Code09, 8).ToVariable();
+            ScriptVariable text9 = ObjectFactory.CreateString(RecordCode.Code09, 9).ToVariable();
+            ScriptVariable text10 = ObjectFactory.CreateString(RecordCode.Code09, 10).ToVariable();
+            ScriptVariable text11 = ObjectFactory.CreateString(RecordCode.Code09, 11).ToVariable();
 
             ScriptVariable returnTarget = new ScriptVariable(7262112u);
             short waitMode = 4;
@@ -636,9 +636,9 @@ namespace Scripting
 
         public void BuildReturnScript()
         {
-            ScriptVariable text12 = ObjectFactory.A(RecordCode.Code09, 12).A();
-            ScriptVariable text2 = ObjectFactory.A(RecordCode.Code09, 2).A();
-            ScriptVariable text13 = ObjectFactory.A(RecordCode.Code09, 13).A();
+            ScriptVariable text12 = ObjectFactory.CreateString(RecordCode.Code09, 12).ToVariable();
+            ScriptVariable text2 = ObjectFactory.CreateString(RecordCode.Code09, 2).ToVariable();
+            ScriptVariable text13 = ObjectFactory.CreateString(RecordCode.Code09, 13).ToVariable();
             Dispatcher.Enqueue("NFC_0104", new List<ScriptCommand>
            {           //メニュー最初の処理
                    ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-32),

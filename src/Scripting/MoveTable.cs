@@ -374,9 +374,9 @@ namespace Scripting
 
         public static void AddAtalkCommands()
         {
-            ScriptVariable atalk = ObjectFactory.A(RecordCode.Code08, "atalk").A();
-            ScriptVariable atalkNo = ObjectFactory.A(RecordCode.Code08, "atalk_no").A();
-            ScriptVariable atalkOk = ObjectFactory.A(RecordCode.Code08, "atalk_ok").A();
+            ScriptVariable atalk = ObjectFactory.CreateString(RecordCode.Code08, "atalk").ToVariable();
+            ScriptVariable atalkNo = ObjectFactory.CreateString(RecordCode.Code08, "atalk_no").ToVariable();
+            ScriptVariable atalkOk = ObjectFactory.CreateString(RecordCode.Code08, "atalk_ok").ToVariable();
 
             ResourceTable.A("FC_0605").A(2307416u, new List<ScriptCommand>
               { ResourceTable.A("FC_0605").a(2307416u).a("Yougan"), null, ScriptCommand.a(SpecialCode.Slot03, SpecialCode.Slot16, (short)(-11320)), ResourceTable.A("FC_0605").a(2307440u), ScriptCommand.a(SpecialCode.Slot03, SpecialCode.Slot17, (short)(-11288)), ResourceTable.A("FC_0605").a(2307448u).A("Yougan"),
@@ -387,18 +387,18 @@ namespace Scripting
 
         public static void AddNtalkCommands()
         {
-            ScriptVariable ntalk = ObjectFactory.A(RecordCode.Code08, "ntalk").A();
-            ScriptVariable ntalkNo = ObjectFactory.A(RecordCode.Code08, "ntalk_no").A();
-            ScriptVariable ntalkNo2 = ObjectFactory.A(RecordCode.Code08, "ntalk_no2").A();
-            ScriptVariable ntalkNo3 = ObjectFactory.A(RecordCode.Code08, "ntalk_no3").A();
-            ScriptVariable ntalkNo4 = ObjectFactory.A(RecordCode.Code08, "ntalk_no4").A();
-            ScriptVariable ntalkOk = ObjectFactory.A(RecordCode.Code08, "ntalk_ok").A();
-            ScriptVariable mtalk = ObjectFactory.A(RecordCode.Code08, "mtalk").A();
-            ScriptVariable mtalkNo = ObjectFactory.A(RecordCode.Code08, "mtalk_no").A();
-            ScriptVariable mtalkNo2 = ObjectFactory.A(RecordCode.Code08, "mtalk_no2").A();
-            ScriptVariable mtalkNo3 = ObjectFactory.A(RecordCode.Code08, "mtalk_no3").A();
-            ScriptVariable mtalkNo4 = ObjectFactory.A(RecordCode.Code08, "mtalk_no4").A();
-            ScriptVariable mtalkOk = ObjectFactory.A(RecordCode.Code08, "mtalk_ok").A();
+            ScriptVariable ntalk = ObjectFactory.CreateString(RecordCode.Code08, "ntalk").ToVariable();
+            ScriptVariable ntalkNo = ObjectFactory.CreateString(RecordCode.Code08, "ntalk_no").ToVariable();
+            ScriptVariable ntalkNo2 = ObjectFactory.CreateString(RecordCode.Code08, "ntalk_no2").ToVariable();
+            ScriptVariable ntalkNo3 = ObjectFactory.CreateString(RecordCode.Code08, "ntalk_no3").ToVariable();
+            ScriptVariable ntalkNo4 = ObjectFactory.CreateString(RecordCode.Code08, "ntalk_no4").ToVariable();
+            ScriptVariable ntalkOk = ObjectFactory.CreateString(RecordCode.Code08, "ntalk_ok").ToVariable();
+            ScriptVariable mtalk = ObjectFactory.CreateString(RecordCode.Code08, "mtalk").ToVariable();
+            ScriptVariable mtalkNo = ObjectFactory.CreateString(RecordCode.Code08, "mtalk_no").ToVariable();
+            ScriptVariable mtalkNo2 = ObjectFactory.CreateString(RecordCode.Code08, "mtalk_no2").ToVariable();
+            ScriptVariable mtalkNo3 = ObjectFactory.CreateString(RecordCode.Code08, "mtalk_no3").ToVariable();
+            ScriptVariable mtalkNo4 = ObjectFactory.CreateString(RecordCode.Code08, "mtalk_no4").ToVariable();
+            ScriptVariable mtalkOk = ObjectFactory.CreateString(RecordCode.Code08, "mtalk_ok").ToVariable();
 
             Dispatcher.Enqueue("NFC_0045", new List<ScriptCommand>
               { ScriptCommand.g(SpecialCode.Slot04, SpecialCode.Slot03, (short)8), ScriptCommand.f(SpecialCode.Slot03, SpecialCode.Slot03, (short)4), ScriptCommand.A(SpecialCode.Slot02, (short)34), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot06, (ushort)26), ScriptCommand.D(SpecialCode.Slot00, SpecialCode.Slot06, SpecialCode.Slot02), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot06, (ushort)211), ScriptCommand.D(SpecialCode.Slot00, SpecialCode.Slot06, SpecialCode.Slot02), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot06, (ushort)212), ScriptCommand.A(SpecialCode.Slot31), ScriptCommand.D(SpecialCode.Slot00, SpecialCode.Slot06, SpecialCode.Slot02) });

@@ -146,7 +146,7 @@ internal class ScriptCatalog : ScriptBase
 	}
 	public static void RegisterSpawnOneScript()
 	{
-		ScriptVariable x = ObjectFactory.A(RecordCode.Code08, "sp00").A();
+		ScriptVariable x = ObjectFactory.CreateString(RecordCode.Code08, "sp00").ToVariable();
 		Dispatcher.Enqueue("NFC_0141", new List<ScriptCommand>
 		{
 			ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, -656), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 624), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 632), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 640), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 648), ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04), ScriptCommand.A(SpecialCode.Slot02, (ushort) 105), ScriptCommand.C("FC_2107"),
@@ -162,7 +162,7 @@ internal class ScriptCatalog : ScriptBase
 	}
 	public static void RegisterSpawnTwoScripts()
 	{
-		ScriptVariable x = ObjectFactory.A(RecordCode.Code08, "sp01").A();
+		ScriptVariable x = ObjectFactory.CreateString(RecordCode.Code08, "sp01").ToVariable();
 		Dispatcher.Enqueue("NFC_0142", new List<ScriptCommand>
 		{
 			ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, -16), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8), ScriptCommand.C("FC_0667"), ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04), ScriptCommand.A(SpecialCode.Slot02, SpecialCode.Slot00, "P1"), ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot16), ScriptCommand.A(SpecialCode.Slot05, 7),
@@ -203,7 +203,7 @@ internal class ScriptCatalog : ScriptBase
 	}
 	public static void RegisterSpawnThreeScripts()
 	{
-		ScriptVariable x = ObjectFactory.A(RecordCode.Code08, "sp02").A();
+		ScriptVariable x = ObjectFactory.CreateString(RecordCode.Code08, "sp02").ToVariable();
 		Dispatcher.Enqueue("NFC_0145", new List<ScriptCommand>
 		{
 			ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, -16), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 8), ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04), ScriptCommand.A(SpecialCode.Slot02, (ushort) 105), ScriptCommand.C("FC_2107"), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot05, 8672), ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot16),
@@ -239,8 +239,8 @@ internal class ScriptCatalog : ScriptBase
 			ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b()
 		});
 		ResourceTable.A("NFC_0148").A(176, ScriptCommand.C("NFC_0094"));
-		ScriptVariable x = ObjectFactory.A(RecordCode.Code08, "sp04").A();
-		ScriptVariable z = ObjectFactory.A(RecordCode.Code08, "sp05").A();
+		ScriptVariable x = ObjectFactory.CreateString(RecordCode.Code08, "sp04").ToVariable();
+		ScriptVariable z = ObjectFactory.CreateString(RecordCode.Code08, "sp05").ToVariable();
 		Dispatcher.Enqueue("NFC_0149", new List<ScriptCommand>
 		{
 			ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, -432), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 352), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 360), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot18, 368), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot19, 376), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot20, 384), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot21, 392), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot22, 400), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot23, 408), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot30, 416),

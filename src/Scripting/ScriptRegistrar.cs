@@ -1496,7 +1496,7 @@ namespace Scripting
 
         public static void RegisterNfc0130Group()
         {
-            ScriptVariable variable = ObjectFactory.A(RecordCode.Code08, "sp07").A();
+            ScriptVariable variable = ObjectFactory.CreateString(RecordCode.Code08, "sp07").ToVariable();
             Dispatcher.Enqueue("NFC_0130", new List<ScriptCommand>()
             {
                 ResourceTable.A("FC_0561").a(2282412),
@@ -1653,7 +1653,7 @@ namespace Scripting
 
         public static void RegisterNfc0131Group()
         {
-            ScriptVariable variable = ObjectFactory.A(RecordCode.Code08, "sp08").A();
+            ScriptVariable variable = ObjectFactory.CreateString(RecordCode.Code08, "sp08").ToVariable();
             Dispatcher.Enqueue("NFC_0131", new List<ScriptCommand>()
             {
                 ResourceTable.A("FC_0561").a(2282412),

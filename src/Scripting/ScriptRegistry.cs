@@ -215,10 +215,10 @@ internal class ScriptRegistry : ScriptBase
 	}
 	public void RegisterInventoryScripts()
 	{
-		ScriptVariable ime0 = ObjectFactory.A(RecordCode.Code08, "ime0").A();
-		ScriptVariable ime1 = ObjectFactory.A(RecordCode.Code08, "ime1").A();
-		ScriptVariable ime2 = ObjectFactory.A(RecordCode.Code08, "ime2").A();
-		ScriptVariable ime3 = ObjectFactory.A(RecordCode.Code08, "ime3").A();
+		ScriptVariable ime0 = ObjectFactory.CreateString(RecordCode.Code08, "ime0").ToVariable();
+		ScriptVariable ime1 = ObjectFactory.CreateString(RecordCode.Code08, "ime1").ToVariable();
+		ScriptVariable ime2 = ObjectFactory.CreateString(RecordCode.Code08, "ime2").ToVariable();
+		ScriptVariable ime3 = ObjectFactory.CreateString(RecordCode.Code08, "ime3").ToVariable();
 		Dispatcher.Enqueue("NFC_0052", new List<ScriptCommand>
 		{
 			ScriptCommand.a(Slot29, Slot29, (short)-32),
@@ -362,10 +362,10 @@ internal class ScriptRegistry : ScriptBase
 		});
 		ResourceTable.A("FC_0207").A(2155616u, ScriptCommand.A(Slot04, Slot17));
 		ResourceTable.A("FC_0207").A(2155636u, ScriptCommand.C("NFC_0053"));
-		ScriptVariable imm0 = ObjectFactory.A(RecordCode.Code08, "imm0").A();
-		ScriptVariable imm1 = ObjectFactory.A(RecordCode.Code08, "imm1").A();
-		ScriptVariable imm2 = ObjectFactory.A(RecordCode.Code08, "imm2").A();
-		ScriptVariable imm3 = ObjectFactory.A(RecordCode.Code08, "imm3").A();
+		ScriptVariable imm0 = ObjectFactory.CreateString(RecordCode.Code08, "imm0").ToVariable();
+		ScriptVariable imm1 = ObjectFactory.CreateString(RecordCode.Code08, "imm1").ToVariable();
+		ScriptVariable imm2 = ObjectFactory.CreateString(RecordCode.Code08, "imm2").ToVariable();
+		ScriptVariable imm3 = ObjectFactory.CreateString(RecordCode.Code08, "imm3").ToVariable();
 		Dispatcher.Enqueue("NFC_0054", new List<ScriptCommand>
 		{
 			ScriptCommand.a(Slot29, Slot29, (short)-32),
@@ -1966,7 +1966,7 @@ internal class ScriptRegistry : ScriptBase
 	}
 	public static void RegisterUiScripts()
 	{
-		ScriptVariable inzVariable = ObjectFactory.A(RecordCode.Code08, "inz").A();
+		ScriptVariable inzVariable = ObjectFactory.CreateString(RecordCode.Code08, "inz").ToVariable();
 		Dispatcher.Enqueue("NFC_0078", new List<ScriptCommand>
 		{
 			ScriptCommand.a(Slot29, Slot29, (short)-16),

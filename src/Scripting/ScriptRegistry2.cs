@@ -1196,9 +1196,9 @@ namespace Scripting
                 ScriptCommand.a(Slot29, Slot29, (short)208)
             });
 
-            ScriptVariable sp09Var = ObjectFactory.A(RecordCode.Code08, "sp09").A();
-            ScriptVariable sp10Var = ObjectFactory.A(RecordCode.Code08, "sp10").A();
-            ScriptVariable sp11Var = ObjectFactory.A(RecordCode.Code08, "sp11").A();
+            ScriptVariable sp09Var = ObjectFactory.CreateString(RecordCode.Code08, "sp09").ToVariable();
+            ScriptVariable sp10Var = ObjectFactory.CreateString(RecordCode.Code08, "sp10").ToVariable();
+            ScriptVariable sp11Var = ObjectFactory.CreateString(RecordCode.Code08, "sp11").ToVariable();
 
             Dispatcher.Enqueue("NFC_0167", new List<ScriptCommand>()
             {
@@ -1636,7 +1636,7 @@ namespace Scripting
 
         public static void RegisterNfc0173To0174()
         {
-            ScriptVariable hp3Var = ObjectFactory.A(RecordCode.Code08, "hp3").A();
+            ScriptVariable hp3Var = ObjectFactory.CreateString(RecordCode.Code08, "hp3").ToVariable();
 
             Dispatcher.Enqueue("NFC_0173", ResourceTable.A("FC_2194").B());
             ResourceTable.A("NFC_0173").A(35, new List<ScriptCommand>()
@@ -1704,8 +1704,8 @@ namespace Scripting
 
         public static void RegisterNfc0176()
         {
-            ScriptVariable ytubo0Var = ObjectFactory.A(RecordCode.Code08, "ytubo0").A();
-            ScriptVariable ntubo0Var = ObjectFactory.A(RecordCode.Code08, "ntubo0").A();
+            ScriptVariable ytubo0Var = ObjectFactory.CreateString(RecordCode.Code08, "ytubo0").ToVariable();
+            ScriptVariable ntubo0Var = ObjectFactory.CreateString(RecordCode.Code08, "ntubo0").ToVariable();
             Dispatcher.Enqueue("NFC_0176", new List<ScriptCommand>()
             {
                 ScriptCommand.a(Slot29, Slot29, (short)-160),
@@ -2071,8 +2071,8 @@ namespace Scripting
 
         public static void RegisterNfc0179()
         {
-            ScriptVariable hajiVar = ObjectFactory.A(RecordCode.Code08, "haji").A();
-            ScriptVariable hajifVar = ObjectFactory.A(RecordCode.Code08, "hajif").A();
+            ScriptVariable hajiVar = ObjectFactory.CreateString(RecordCode.Code08, "haji").ToVariable();
+            ScriptVariable hajifVar = ObjectFactory.CreateString(RecordCode.Code08, "hajif").ToVariable();
 
             Dispatcher.Enqueue("NFC_0179", ResourceTable.A("FC_0778").B());
             ResourceTable.A("NFC_0179").A(21, ScriptCommand.A(Slot05, hajiVar));
