@@ -72,7 +72,7 @@ internal class ResourceTable
 
 	public ScriptCommand InstructionAt(uint address) => a(address);
 
-	public List<ScriptCommand> B()
+	public List<ScriptCommand> CopyCommands()
 	{
 		return commands.ConvertAll(command => command.Copy());
 	}

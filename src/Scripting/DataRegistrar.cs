@@ -22,7 +22,7 @@ RegisterFillerEntries();
 }
 public void RegisterItemEntries()
 {
-Dispatcher.Enqueue("NFC_0086", ResourceTable.A("FC_2217").B());
+Dispatcher.Enqueue("NFC_0086", ResourceTable.A("FC_2217").CopyCommands());
 ResourceTable.A("NFC_0086").A(3,new List<ScriptCommand>(){
 ScriptCommand.A(SpecialCode.Slot16,SpecialCode.Slot05),
 null,
@@ -35,7 +35,7 @@ ScriptCommand.j(SpecialCode.Slot29,SpecialCode.Slot00,0),
 ScriptCommand.g(SpecialCode.Slot04,SpecialCode.Slot02,(short)4),
 ScriptCommand.j(SpecialCode.Slot29,SpecialCode.Slot03,4),
 });
-Dispatcher.Enqueue("NFC_0087", ResourceTable.A("FC_2217").B());
+Dispatcher.Enqueue("NFC_0087", ResourceTable.A("FC_2217").CopyCommands());
 ResourceTable.A("NFC_0087").A(3,new List<ScriptCommand>(){
 ScriptCommand.A(SpecialCode.Slot16,SpecialCode.Slot05),
 null,
@@ -52,9 +52,9 @@ null,
 null,
 ScriptCommand.b(),
 });
-Dispatcher.Enqueue("NFC_0088", ResourceTable.A("FC_0997").B());
+Dispatcher.Enqueue("NFC_0088", ResourceTable.A("FC_0997").CopyCommands());
 ResourceTable.A("NFC_0088").A(7,ScriptCommand.C("NFC_0086"));
-Dispatcher.Enqueue("NFC_0089", ResourceTable.A("FC_0997").B());
+Dispatcher.Enqueue("NFC_0089", ResourceTable.A("FC_0997").CopyCommands());
 ResourceTable.A("NFC_0089").A(7,ScriptCommand.C("NFC_0087"));
 }
 public void RegisterRingEntries()
@@ -163,7 +163,7 @@ ScriptCommand.C("FC_2221"));
 ResourceTable.A("FC_1868").A(2819172U,
 ScriptCommand.C("FC_2221"));
 
-Dispatcher.Enqueue("NFC_0092", ResourceTable.A("FC_2182").B());
+Dispatcher.Enqueue("NFC_0092", ResourceTable.A("FC_2182").CopyCommands());
 ResourceTable.A("NFC_0092").A(39,
 ScriptCommand.C("FC_2221"));
 

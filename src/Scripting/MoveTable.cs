@@ -219,7 +219,7 @@ namespace Scripting
 
         public static void AddFieldCommands()
         {
-            Dispatcher.Enqueue("NFC_0032", ResourceTable.A("FC_0598").B());
+            Dispatcher.Enqueue("NFC_0032", ResourceTable.A("FC_0598").CopyCommands());
             ResourceTable.A("NFC_0032").A(50, ScriptCommand.A(SpecialCode.Slot04, (short)217));
             ResourceTable.A("NFC_0032").A(92, ScriptCommand.A(SpecialCode.Slot06, (short)217));
 
@@ -403,7 +403,7 @@ namespace Scripting
             Dispatcher.Enqueue("NFC_0045", new List<ScriptCommand>
               { ScriptCommand.g(SpecialCode.Slot04, SpecialCode.Slot03, (short)8), ScriptCommand.f(SpecialCode.Slot03, SpecialCode.Slot03, (short)4), ScriptCommand.A(SpecialCode.Slot02, (short)34), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot06, (ushort)26), ScriptCommand.D(SpecialCode.Slot00, SpecialCode.Slot06, SpecialCode.Slot02), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot06, (ushort)211), ScriptCommand.D(SpecialCode.Slot00, SpecialCode.Slot06, SpecialCode.Slot02), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot06, (ushort)212), ScriptCommand.A(SpecialCode.Slot31), ScriptCommand.D(SpecialCode.Slot00, SpecialCode.Slot06, SpecialCode.Slot02) });
 
-            Dispatcher.Enqueue("NFC_0046", ResourceTable.A("FC_0575").B());
+            Dispatcher.Enqueue("NFC_0046", ResourceTable.A("FC_0575").CopyCommands());
             ResourceTable.A("NFC_0046").A(17, ScriptCommand.A(SpecialCode.Slot04, ntalk));
             ResourceTable.A("NFC_0046").A(19, ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot04, ntalk));
             ResourceTable.A("NFC_0046").A(33, ScriptCommand.A(SpecialCode.Slot04, ntalkNo));
@@ -419,7 +419,7 @@ namespace Scripting
             ResourceTable.A("NFC_0046").A(288, ScriptCommand.A(SpecialCode.Slot04, ntalkOk));
             ResourceTable.A("NFC_0046").A(310, ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot04, ntalkOk));
 
-            Dispatcher.Enqueue("NFC_0047", ResourceTable.A("FC_0575").B());
+            Dispatcher.Enqueue("NFC_0047", ResourceTable.A("FC_0575").CopyCommands());
             ResourceTable.A("NFC_0047").A(17, ScriptCommand.A(SpecialCode.Slot04, mtalk));
             ResourceTable.A("NFC_0047").A(19, ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot04, mtalk));
             ResourceTable.A("NFC_0047").A(33, ScriptCommand.A(SpecialCode.Slot04, mtalkNo));

@@ -212,7 +212,7 @@ internal class ScriptCatalog : ScriptBase
 			ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot00), ScriptCommand.C("FC_2138"), ScriptCommand.A(SpecialCode.Slot06, SpecialCode.Slot00), ScriptCommand.B(SpecialCode.Slot02, SpecialCode.Slot00, "Return"), ScriptCommand.A(SpecialCode.Slot04, SpecialCode.Slot16), ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot16), ScriptCommand.A(SpecialCode.Slot07, SpecialCode.Slot00), ScriptCommand.A(SpecialCode.Slot06, 50), ScriptCommand.C("FC_2196"),
 			ScriptCommand.A(SpecialCode.Slot08, SpecialCode.Slot06), ScriptCommand.E(SpecialCode.Slot29, SpecialCode.Slot16, (short)0).A("Return"), ScriptCommand.E(SpecialCode.Slot29, SpecialCode.Slot31, 8), ScriptCommand.A(SpecialCode.Slot31), ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)16)
 		});
-		Dispatcher.Enqueue("NFC_0146", ResourceTable.A("FC_0561").B());
+		Dispatcher.Enqueue("NFC_0146", ResourceTable.A("FC_0561").CopyCommands());
 		ResourceTable.A("NFC_0146").A(28, ScriptCommand.A(SpecialCode.Slot05, 7));
 		ResourceTable.A("NFC_0146").A(32, ScriptCommand.A(SpecialCode.Slot05, 7));
 	}
@@ -233,7 +233,7 @@ internal class ScriptCatalog : ScriptBase
 	}
 	public static void RegisterStartEffectScripts()
 	{
-		Dispatcher.Enqueue("NFC_0148", ResourceTable.A("FC_0867").B());
+		Dispatcher.Enqueue("NFC_0148", ResourceTable.A("FC_0867").CopyCommands());
 		ResourceTable.A("NFC_0148").A(32, new List<ScriptCommand>
 		{
 			ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b()

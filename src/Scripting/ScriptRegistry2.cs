@@ -339,7 +339,7 @@ namespace Scripting
         public static void RegisterNfc0154To0156()
         {
             ScriptVariable variable = new ScriptVariable((VariableKind)ScriptLabelTable.li);
-            Dispatcher.Enqueue("NFC_0154", ResourceTable.A("FC_0777").B());
+            Dispatcher.Enqueue("NFC_0154", ResourceTable.A("FC_0777").CopyCommands());
             ResourceTable.A("NFC_0154").A(6, ScriptCommand.A(Slot05, (short)351));
             ResourceTable.A("NFC_0154").A(39, ScriptCommand.A(Slot06, variable));
             ResourceTable.A("NFC_0154").A(41, ScriptCommand.B(Slot06, Slot06, variable));
@@ -623,7 +623,7 @@ namespace Scripting
 
         public static void RegisterNfc0159To0160()
         {
-            Dispatcher.Enqueue("NFC_0159", ResourceTable.A("FC_2177").B());
+            Dispatcher.Enqueue("NFC_0159", ResourceTable.A("FC_2177").CopyCommands());
             ResourceTable.A("NFC_0159").A(59, ScriptCommand.b());
             ResourceTable.A("NFC_0159").A(60, ScriptCommand.b());
             ResourceTable.A("NFC_0159").A(61, ScriptCommand.b());
@@ -1638,7 +1638,7 @@ namespace Scripting
         {
             ScriptVariable hp3Var = ObjectFactory.CreateString(RecordCode.Code08, "hp3").ToVariable();
 
-            Dispatcher.Enqueue("NFC_0173", ResourceTable.A("FC_2194").B());
+            Dispatcher.Enqueue("NFC_0173", ResourceTable.A("FC_2194").CopyCommands());
             ResourceTable.A("NFC_0173").A(35, new List<ScriptCommand>()
             {
                 ScriptCommand.A(Slot02, (short)9999),
@@ -2074,7 +2074,7 @@ namespace Scripting
             ScriptVariable hajiVar = ObjectFactory.CreateString(RecordCode.Code08, "haji").ToVariable();
             ScriptVariable hajifVar = ObjectFactory.CreateString(RecordCode.Code08, "hajif").ToVariable();
 
-            Dispatcher.Enqueue("NFC_0179", ResourceTable.A("FC_0778").B());
+            Dispatcher.Enqueue("NFC_0179", ResourceTable.A("FC_0778").CopyCommands());
             ResourceTable.A("NFC_0179").A(21, ScriptCommand.A(Slot05, hajiVar));
             ResourceTable.A("NFC_0179").A(29, ScriptCommand.A(Slot05, Slot05, hajiVar));
             ResourceTable.A("NFC_0179").A(23, ScriptCommand.A(Slot06, hajifVar));
