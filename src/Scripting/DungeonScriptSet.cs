@@ -325,7 +325,7 @@ namespace Scripting
                      ScriptCommand.B(SpecialCode.Slot02, SpecialCode.Slot03, SpecialCode.Slot18),
                      ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot04, (short)736),
 
-                     ScriptCommand.A(SpecialCode.Slot05, dungeonName),//整理ここから
+                     ScriptCommand.A(SpecialCode.Slot05, dungeonName),
                      ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, dungeonName),
                      ScriptCommand.C("FC_4028"),//表示部
 
@@ -339,7 +339,7 @@ namespace Scripting
                      ScriptCommand.C("FC_4031"),
                      ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot02),
                      ScriptCommand.A(SpecialCode.Slot05, text6),
-                     ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, text6),//整理ここまで
+                     ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, text6),
 
                      ScriptCommand.C("FC_4031"),//2部
                      ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot04, (short)128),
@@ -527,7 +527,7 @@ namespace Scripting
                      ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot04, (short)736),
 
                      ScriptCommand.A(SpecialCode.Slot05, dungeonName),
-                     ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, dungeonName),//整理ここから
+                     ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, dungeonName),
                      ScriptCommand.C("FC_4028"),//表示部
 
                      ScriptCommand.A(SpecialCode.Slot06, SpecialCode.Slot16),
@@ -540,7 +540,7 @@ namespace Scripting
                      ScriptCommand.C("FC_4031"),
                      ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot02),
                      ScriptCommand.A(SpecialCode.Slot05, text6),
-                     ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, text6),//整理ここまで
+                     ScriptCommand.A(SpecialCode.Slot05, SpecialCode.Slot05, text6),
 
                      ScriptCommand.C("FC_4031"),//2部
                      ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot04, (short)128),

@@ -10,7 +10,7 @@ namespace Scripting
         public override void RegisterAll()
         {
             AddOpeningCommands();
-            this.AddSpecialAttackCommands();
+            AddSpecialAttackCommands();
             AddSwitchCommands();
             AddDamageCommands();
             AddStatusCommands();
