@@ -90,84 +90,84 @@ internal class Dispatcher
 		}
 	}
 
-	public static void WriteExtended(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	public static void WriteLoadDouble(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
 	{
 		var (high, low) = SplitWords(value);
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.E(target, source, low));
 	}
 
-	public static void WriteGlyph(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	public static void WriteLoadWord(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
 	{
 		var (high, low) = SplitWords(value);
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.g(target, source, low));
 	}
 
-	public static void WriteBorder(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	public static void WriteLoadHalf(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
 	{
 		var (high, low) = SplitWords(value);
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.f(target, source, low));
 	}
 
-	public static void WriteFrame(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	public static void WriteLoadHalfUnsigned(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
 	{
 		var (high, low) = SplitWords(value);
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.G(target, source, low));
 	}
 
-	public static void WriteShade(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	public static void WriteLoadByte(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
 	{
 		var (high, low) = SplitWords(value);
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.D(target, source, low));
 	}
 
-	public static void WriteFill(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
+	public static void WriteLoadByteUnsigned(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, uint value)
 	{
 		var (high, low) = SplitWords(value);
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, (ushort)high));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.d(target, source, low));
 	}
 
-	public static void WriteStyled(string name, uint highAddress, uint lowAddress, SpecialCode target, ScriptVariable variable)
+	public static void WriteVariable(string name, uint highAddress, uint lowAddress, SpecialCode target, ScriptVariable variable)
 	{
-		WriteStyledPair(name, highAddress, lowAddress, target, target, variable);
+		WriteVariablePair(name, highAddress, lowAddress, target, target, variable);
 	}
 
-	public static void WriteStyledPair(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	public static void WriteVariablePair(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
 	{
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.A(target, source, variable));
 	}
 
-	public static void WriteStyledExtended(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	public static void WriteVariableLoadWord(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
 	{
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.D(target, source, variable));
 	}
 
-	public static void WriteStyledGlyph(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	public static void WriteVariableLoadHalf(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
 	{
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.C(target, source, variable));
 	}
 
-	public static void WriteStyledBorder(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	public static void WriteVariableLoadHalfUnsigned(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
 	{
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.c(target, source, variable));
 	}
 
-	public static void WriteStyledFrame(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	public static void WriteVariableLoadByte(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
 	{
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.a(target, source, variable));
 	}
 
-	public static void WriteStyledShade(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
+	public static void WriteVariableLoadByteUnsigned(string name, uint highAddress, uint lowAddress, SpecialCode target, SpecialCode source, ScriptVariable variable)
 	{
 		ResourceTable.A(name).A(highAddress, ScriptCommand.A(target, variable));
 		ResourceTable.A(name).A(lowAddress, ScriptCommand.B(target, source, variable));
