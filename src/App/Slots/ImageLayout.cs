@@ -1,3 +1,5 @@
+using System;
+
 namespace App.Slots;
 
 // The output's layout: the game's last loadable segment grown to the end of the Allocator's area.
@@ -13,7 +15,7 @@ internal class ImageLayout
 	{
 		Segment = game.Segments[^1];
 		FileSize = end - Segment.Address;
-		length = System.Math.Max((uint)game.Length, Segment.Offset + FileSize);
+		length = Math.Max((uint)game.Length, Segment.Offset + FileSize);
 	}
 
 	public uint Length()
