@@ -135,6 +135,6 @@ public class ScriptCommandTests
 		Encodes(0x8443CFA0, C(Slot02, Slot03, variable));
 		Encodes(0x9443CFA0, c(Slot02, Slot03, variable));
 		Encodes(0x8C43CFA0, D(Slot02, Slot03, variable));
-		Encodes(0x3C03006E, A(Slot03, new ScriptVariable((VariableKind)0x6E0000u, 0x7FFF)));
+		Encodes(0x3C03006E, A(Slot03, new ScriptVariable(0x6E0000u, 0x7FFF)));
 	}
 }

@@ -59,8 +59,8 @@ ResourceTable.A("NFC_0089").A(7,ScriptCommand.C("NFC_0087"));
 }
 public void RegisterRingEntries()
 {
-ScriptVariable x=new ScriptVariable((VariableKind)ConstValues.tw);
-ScriptVariable z=new ScriptVariable((VariableKind)ConstValues.tw,4);
+ScriptVariable x=new ScriptVariable(ConstValues.tw);
+ScriptVariable z=new ScriptVariable(ConstValues.tw,4);
 Dispatcher.Enqueue("NFC_0090",new List<ScriptCommand>(){
 ScriptCommand.A(SpecialCode.Slot02,(short)2),
 ScriptCommand.B(SpecialCode.Slot06,SpecialCode.Slot02,"Ring"),
@@ -321,7 +321,7 @@ Dispatcher.Enqueue("NFC_0095",new List<ScriptCommand>(){
 }
 public void RegisterEquipCheckRule()
 {
-ScriptVariable x=new ScriptVariable((VariableKind)ScriptLabelTable.ls);
+ScriptVariable x=new ScriptVariable(ScriptLabelTable.ls);
 Dispatcher.Enqueue("NFC_0096",new List<ScriptCommand>(){
 	ScriptCommand.g(SpecialCode.Slot28,SpecialCode.Slot03,(short)-26212),
 	ScriptCommand.A(SpecialCode.Slot04,SpecialCode.Slot03,"CheckEquip"),
@@ -342,7 +342,7 @@ ResourceTable.A("FC_1868").A(2819072U,ScriptCommand.g(SpecialCode.Slot04,Special
 }
 public void RegisterEffectLinks()
 {
-ScriptVariable x=new ScriptVariable((VariableKind)ScriptLabelTable.lr);
+ScriptVariable x=new ScriptVariable(ScriptLabelTable.lr);
 Dispatcher.Enqueue("NFC_0097",new List<ScriptCommand>(){
 	ScriptCommand.f(SpecialCode.Slot05,SpecialCode.Slot06,(short)4),
 	ScriptCommand.A(SpecialCode.Slot02,x),

@@ -35,8 +35,8 @@ namespace Scripting
             ScriptVariable text2 = ObjectFactory.CreateString(RecordCode.Code09, 2).ToVariable();
             ScriptVariable text3 = ObjectFactory.CreateString(RecordCode.Code09, 3).ToVariable();
 
-            ScriptVariable jumpTarget1 = new ScriptVariable((VariableKind)Constants.vf);
-            ScriptVariable jumpTarget2 = new ScriptVariable((VariableKind)Constants.C);
+            ScriptVariable jumpTarget1 = new ScriptVariable(Constants.vf);
+            ScriptVariable jumpTarget2 = new ScriptVariable(Constants.C);
             short waitMode1 = 4;
             short waitMode2 = 2;
 
@@ -207,8 +207,8 @@ namespace Scripting
             ScriptVariable text10 = ObjectFactory.CreateString(RecordCode.Code09, 10).ToVariable();
             ScriptVariable text11 = ObjectFactory.CreateString(RecordCode.Code09, 11).ToVariable();
 
-            ScriptVariable returnTarget1 = new ScriptVariable((VariableKind)Constants.c);
-            ScriptVariable returnTarget2 = new ScriptVariable((VariableKind)Constants.D);
+            ScriptVariable returnTarget1 = new ScriptVariable(Constants.c);
+            ScriptVariable returnTarget2 = new ScriptVariable(Constants.D);
             short waitMode1 = 4;
             short waitMode2 = 2;
             ScriptVariable tableAddress = new ScriptVariable(Constants.vd);

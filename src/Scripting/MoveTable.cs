@@ -101,12 +101,12 @@ namespace Scripting
 
         public static void AddSwitchCommands()
         {
-            ScriptVariable flagGroup1 = new ScriptVariable((VariableKind)ScriptLabelTable.lo);
-            ScriptVariable flagGroup2 = new ScriptVariable((VariableKind)ScriptLabelTable.lp);
-            ScriptVariable flagGroup3 = new ScriptVariable((VariableKind)ScriptLabelTable.lq);
-            ScriptVariable flagGroup4 = new ScriptVariable((VariableKind)ScriptLabelTable.lr);
-            ScriptVariable flagGroup5 = new ScriptVariable((VariableKind)ScriptLabelTable.ls);
-            ScriptVariable flagGroup6 = new ScriptVariable((VariableKind)ScriptLabelTable.c);
+            ScriptVariable flagGroup1 = new ScriptVariable(ScriptLabelTable.lo);
+            ScriptVariable flagGroup2 = new ScriptVariable(ScriptLabelTable.lp);
+            ScriptVariable flagGroup3 = new ScriptVariable(ScriptLabelTable.lq);
+            ScriptVariable flagGroup4 = new ScriptVariable(ScriptLabelTable.lr);
+            ScriptVariable flagGroup5 = new ScriptVariable(ScriptLabelTable.ls);
+            ScriptVariable flagGroup6 = new ScriptVariable(ScriptLabelTable.c);
 
             ResourceTable.A("FC_0749").A(BuildTalkList(1, flagGroup1));
             ResourceTable.A("FC_0795").A(BuildTalkList(2, flagGroup1));
@@ -352,7 +352,7 @@ namespace Scripting
 
         public static void AddScreenCommands()
         {
-            ScriptVariable screenFlags = new ScriptVariable((VariableKind)ScriptLabelTable.lt);
+            ScriptVariable screenFlags = new ScriptVariable(ScriptLabelTable.lt);
 
             ResourceTable.A("FC_0751").A(2372872u, new List<ScriptCommand>
               { ScriptCommand.A(SpecialCode.Slot03, screenFlags), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot02, SpecialCode.Slot03), ScriptCommand.B(SpecialCode.Slot03, SpecialCode.Slot03, screenFlags), ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot03), ResourceTable.A("FC_0751").a(2372940u), ResourceTable.A("FC_0751").a(2372956u), ScriptCommand.C("FC_0849"), ScriptCommand.b(), ResourceTable.A("FC_0751").a(2372972u), ResourceTable.A("FC_0751").a(2372976u), ResourceTable.A("FC_0751").a(2372980u), ResourceTable.A("FC_0751").a(2372984u), ResourceTable.A("FC_0751").a(2372988u), ResourceTable.A("FC_0751").a(2372992u), ResourceTable.A("FC_0751").a(2372996u), ResourceTable.A("FC_0751").a(2373000u), ScriptCommand.b(), ScriptCommand.b(), ScriptCommand.b() });

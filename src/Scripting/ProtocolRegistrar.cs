@@ -19,7 +19,7 @@ internal class ProtocolRegistrar : ScriptBase
     }
     public static void RegisterNfcSetup()
     {
-        ScriptVariable x = new ScriptVariable((VariableKind)Protocols.hp);
+        ScriptVariable x = new ScriptVariable(Protocols.hp);
         Dispatcher.Enqueue("NFC_0000", new List<ScriptCommand>() { ScriptCommand.g(SpecialCode.Slot28, SpecialCode.Slot02, (short)-26212), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot02, (short)8), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot03, (short)16), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot02, (short)20), ScriptCommand.A(SpecialCode.Slot07, x), ScriptCommand.A(SpecialCode.Slot07, SpecialCode.Slot07, x), ScriptCommand.j(SpecialCode.Slot07, SpecialCode.Slot03, 0), ScriptCommand.j(SpecialCode.Slot07, SpecialCode.Slot02, 4), ScriptCommand.b(), ScriptCommand.b("FC_1994"), ScriptCommand.b() });
         ResourceTable.A("FC_1991").A(2873652u, ScriptCommand.C("NFC_0000"));
         ResourceTable.A("FC_1991").A(2873752u, new List<ScriptCommand>() { ScriptCommand.A(SpecialCode.Slot02, x), ScriptCommand.A(SpecialCode.Slot02, SpecialCode.Slot02, x), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot04, (short)0), ResourceTable.A("FC_1991").a(2873764), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot05, (short)4) });

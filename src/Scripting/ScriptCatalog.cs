@@ -218,7 +218,7 @@ internal class ScriptCatalog : ScriptBase
 	}
 	public static void RegisterDefaultMessageScript()
 	{
-		ScriptVariable x = new ScriptVariable((VariableKind) ActorTable.k, 480);
+		ScriptVariable x = new ScriptVariable(ActorTable.k, 480);
 		Dispatcher.Enqueue("NFC_0147", new List<ScriptCommand>
 		{
 			ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, -32), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot16, 0), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot17, 8), ScriptCommand.h(SpecialCode.Slot29, SpecialCode.Slot31, 16), ScriptCommand.A(SpecialCode.Slot16, SpecialCode.Slot04), ScriptCommand.A(SpecialCode.Slot02, (ushort) 105), ScriptCommand.C("FC_2107"), ScriptCommand.g(SpecialCode.Slot02, SpecialCode.Slot05, 8672),

@@ -264,7 +264,7 @@ namespace Scripting
 
         public static void RegisterNfc0116Group()
         {
-            ScriptVariable variable = new ScriptVariable((VariableKind)ScriptLabelTable.ls);
+            ScriptVariable variable = new ScriptVariable(ScriptLabelTable.ls);
             Dispatcher.Enqueue("NFC_0116", new List<ScriptCommand>()
             {
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),
@@ -339,7 +339,7 @@ namespace Scripting
 
         public static void RegisterNfc0117Group()
         {
-            ScriptVariable variable = new ScriptVariable((VariableKind)ActorTable.k, 416);
+            ScriptVariable variable = new ScriptVariable(ActorTable.k, 416);
             Dispatcher.Enqueue("NFC_0117", new List<ScriptCommand>()
             {
                 ScriptCommand.a(SpecialCode.Slot29, SpecialCode.Slot29, (short)-16),

@@ -31,7 +31,7 @@ internal class ScriptRegistry : ScriptBase
 	{
 		ResourceTable.A("FC_0956").A(2437424u, ScriptCommand.a(Slot05, Slot03, (short)-1414));
 		ResourceTable.A("FC_1277").A(2559508u, ScriptCommand.a(Slot02, Slot03, (short)-1416));
-		ScriptVariable flagId = new ScriptVariable((VariableKind)ConstValues.tt, -704);
+		ScriptVariable flagId = new ScriptVariable(ConstValues.tt, -704);
 		Dispatcher.Enqueue("NFC_0050", new List<ScriptCommand>
 		{
 			ResourceTable.A("FC_3180").a(3144876u),
@@ -483,7 +483,7 @@ internal class ScriptRegistry : ScriptBase
 	}
 	public void RegisterBattleScripts()
 	{
-		ScriptVariable actorVariable = new ScriptVariable((VariableKind)ActorTable.K);
+		ScriptVariable actorVariable = new ScriptVariable(ActorTable.K);
 		Dispatcher.Enqueue("NFC_0055", new List<ScriptCommand>
 		{
 			ResourceTable.A("FC_1500").a(2659320u),
@@ -788,7 +788,7 @@ internal class ScriptRegistry : ScriptBase
 	}
 	public void RegisterSpellCastScripts()
 	{
-		ScriptVariable spellVariable = new ScriptVariable((VariableKind)ConstValues.tu);
+		ScriptVariable spellVariable = new ScriptVariable(ConstValues.tu);
 		Dispatcher.Enqueue("NFC_0059", new List<ScriptCommand>
 		{
 			ScriptCommand.a(Slot29, Slot29, (short)-16),
@@ -1523,7 +1523,7 @@ internal class ScriptRegistry : ScriptBase
 			ScriptCommand.A(Slot31),
 			ScriptCommand.a(Slot29, Slot29, (short)160)
 		});
-		ScriptVariable actorVariable = new ScriptVariable((VariableKind)ActorTable.k);
+		ScriptVariable actorVariable = new ScriptVariable(ActorTable.k);
 		Dispatcher.Enqueue("NFC_0075", new List<ScriptCommand>
 		{
 			ScriptCommand.a(Slot29, Slot29, (short)-16),

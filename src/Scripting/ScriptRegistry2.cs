@@ -338,7 +338,7 @@ namespace Scripting
 
         public static void RegisterNfc0154To0156()
         {
-            ScriptVariable variable = new ScriptVariable((VariableKind)ScriptLabelTable.li);
+            ScriptVariable variable = new ScriptVariable(ScriptLabelTable.li);
             Dispatcher.Enqueue("NFC_0154", ResourceTable.A("FC_0777").CopyCommands());
             ResourceTable.A("NFC_0154").A(6, ScriptCommand.A(Slot05, (short)351));
             ResourceTable.A("NFC_0154").A(39, ScriptCommand.A(Slot06, variable));

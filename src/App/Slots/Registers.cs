@@ -14,7 +14,3 @@ internal enum Slot : byte
 {
 	Value0, Value1, Value2, Value3, Value4, Value5, Value6
 }
-
-internal enum VariableKind : uint
-{
-}

@@ -9,14 +9,9 @@ internal class ScriptVariable
 
 	private ResourceTable record;
 
-	public ScriptVariable(uint address)
+	public ScriptVariable(uint address, int offset = 0)
 	{
-		this.address = address;
-	}
-
-	public ScriptVariable(VariableKind kind, int offset = 0)
-		: this((uint)kind + (uint)offset)
-	{
+		this.address = address + (uint)offset;
 	}
 
 	public ScriptVariable(ResourceTable record)
